@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class CarSound : MonoBehaviour
+{
+	public static bool isToPlaySkid = true;
+}

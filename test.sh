@@ -1,0 +1,2 @@
+# Fails when the roof's landing no longer fails the level.
+dotnet run | grep -x CRASHED
